@@ -1,0 +1,31 @@
+// Starts the stand-ins (not the real services) on the loopback URLs that this program's settings give.
+using System;
+using System.Configuration;
+
+namespace Stubs
+{
+    public static class Program
+    {
+        static bool started;
+
+        public static void Start()
+        {
+            lock (typeof(Program))
+            {
+                if (started) return;
+                started = true;
+                var soap = new SoapHost();
+                soap.Add(ConfigurationManager.AppSettings["casjobs.url"], new CasJobsStandIn(), "http://Services.Cas.zennelor.edu");
+                soap.Start();
+            }
+        }
+
+        public static void Main()
+        {
+            Start();
+            Console.WriteLine("Stand-ins are serving; press Enter or stop this process to end.");
+            Console.ReadLine();
+            System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
+        }
+    }
+}
