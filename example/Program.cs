@@ -9,6 +9,7 @@ namespace Example
         public static void Main()
         {
             QueryJobs();
+            Devices();
         }
 
         static void QueryJobs()
@@ -31,6 +32,32 @@ namespace Example
             };
             jobs.GetJobsAsync(wsid, pw, "", false);
             done.WaitOne(10000);
+        }
+
+        static void Devices()
+        {
+            Console.WriteLine("== Device registration and sign-in (localhost.WebServiceSync)");
+            var sync = new localhost.WebServiceSync();
+            var check = sync.DeviceCheckCompany("C100", "Acme", "Tab 7", "11", "1280x800", "356938035643809");
+            Console.WriteLine("Check company C100: " + check.Success + ", " + check.Message);
+            var reg = sync.RegDevice(new localhost.DeviceParams { CustomerCode = "C100", Manufacturer = "Acme", Model = "Tab 7", IMEI = "356938035643809", Password = "first" });
+            var id = new Guid(reg.Data);
+            Console.WriteLine("Registered device " + id);
+            Console.WriteLine("Activate: " + sync.ActiveDevice(id).Message);
+            Console.WriteLine("Sign in: " + sync.AuthenticateDevice(id, "first").Message + " for " + sync.AuthenticateDevice(id, "first").Data);
+            Console.WriteLine("Change password: " + sync.ChangePassword(id, "second").Message);
+            try { sync.AuthenticateDevice(id, "first"); }
+            catch (System.Web.Services.Protocols.SoapException e) { Console.WriteLine("Old password refused: " + e.Message); }
+            Console.WriteLine("Sign in with new password: " + sync.AuthenticateDevice(id, "second").Success);
+            Console.WriteLine("Manager types: " + sync.ListManagerType().Data);
+
+            Console.WriteLine("== Manager devices and customer reports (localhost.WebServiceSync)");
+            var branches = sync.SelectManagerDevice(id);
+            foreach (var branch in branches) Console.WriteLine("Branch " + branch.CustomerBranchID + " '" + branch.Name + "' of customer " + branch.CustomerID);
+            var device = sync.SelectManagerDevice_V2(id);
+            Console.WriteLine("Device of " + device.CustomerCode + ", active " + device.Active + ", " + device.Branches.Length + " branch(es)");
+            var report = sync.SelectCustomerReport(branches[0].CustomerID, new[] { branches[0].CustomerBranchID });
+            Console.WriteLine("Customer report " + report.CustomerCode + ": " + report.Branches.Length + " branch(es), IMEI " + report.Branches[0].IMEI);
         }
     }
 }

@@ -16,6 +16,7 @@ namespace Stubs
                 started = true;
                 var soap = new SoapHost();
                 soap.Add(ConfigurationManager.AppSettings["casjobs.url"], new CasJobsStandIn(), "http://Services.Cas.zennelor.edu");
+                soap.Add(ConfigurationManager.AppSettings["sync.url"], new WebServiceSyncStandIn(), "http://evrerel.com/");
                 soap.Start();
             }
         }
