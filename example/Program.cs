@@ -10,6 +10,7 @@ namespace Example
         {
             QueryJobs();
             Devices();
+            Transactions();
         }
 
         static void QueryJobs()
@@ -58,6 +59,36 @@ namespace Example
             Console.WriteLine("Device of " + device.CustomerCode + ", active " + device.Active + ", " + device.Branches.Length + " branch(es)");
             var report = sync.SelectCustomerReport(branches[0].CustomerID, new[] { branches[0].CustomerBranchID });
             Console.WriteLine("Customer report " + report.CustomerCode + ": " + report.Branches.Length + " branch(es), IMEI " + report.Branches[0].IMEI);
+        }
+
+        static byte[] Transaction(string root, string sender, string receiver, int records)
+        {
+            return System.Text.Encoding.UTF8.GetBytes("<" + root + "><Header><SenderID>" + sender + "</SenderID><ReceiverID>" + receiver
+                + "</ReceiverID><TransactionDate>13/12/2026 10:00</TransactionDate><RecordCount>" + records + "</RecordCount></Header></" + root + ">");
+        }
+
+        static void Transactions()
+        {
+            Console.WriteLine("== eClaimLink transaction exchange (Dhaservice.ValidateTransactions)");
+            var dhpo = new Dhaservice.ValidateTransactions();
+            string login = "FACILITY-1", pwd = "dhpo-secret", error, xml;
+            byte[] report;
+            Console.WriteLine("Upload claim: " + dhpo.UploadTransaction(login, pwd, Transaction("Claim.Submission", "FACILITY-1", "PAYER-7", 3), "claims-1.xml", out error, out report));
+            Console.WriteLine("Upload prior request: " + dhpo.UploadTransaction(login, pwd, Transaction("Prior.Request", "FACILITY-1", "PAYER-7", 1), "prior-1.xml", out error, out report));
+            Console.WriteLine("New prior authorizations? " + dhpo.CheckForNewPriorAuthorizationTransactions(login, pwd, out error));
+            dhpo.GetNewTransactions(login, pwd, out xml, out error);
+            Console.WriteLine("New transactions: " + xml);
+            var fileId = System.Xml.Linq.XElement.Parse(xml).Element("File").Attribute("FileID").Value;
+            string fileName;
+            byte[] file;
+            dhpo.DownloadTransactionFile(login, pwd, fileId, out fileName, out file, out error);
+            Console.WriteLine("Downloaded " + fileName + ": " + System.Text.Encoding.UTF8.GetString(file));
+            Console.WriteLine("Mark downloaded: " + dhpo.SetTransactionDownloaded(login, pwd, fileId, out error));
+            dhpo.GetNewTransactions(login, pwd, out xml, out error);
+            Console.WriteLine("New transactions now: " + xml);
+            dhpo.SearchTransactions(login, pwd, 1, "FACILITY-1", "PAYER-7", -1, 2, "", "", "", 0, 0, out xml, out error);
+            Console.WriteLine("Search downloaded, sent to PAYER-7: " + xml);
+            Console.WriteLine("Wrong password: " + dhpo.GetNewTransactions(login, "wrong", out xml, out error) + ", " + error);
         }
     }
 }

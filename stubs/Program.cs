@@ -17,6 +17,7 @@ namespace Stubs
                 var soap = new SoapHost();
                 soap.Add(ConfigurationManager.AppSettings["casjobs.url"], new CasJobsStandIn(), "http://Services.Cas.zennelor.edu");
                 soap.Add(ConfigurationManager.AppSettings["sync.url"], new WebServiceSyncStandIn(), "http://evrerel.com/");
+                soap.Add(ConfigurationManager.AppSettings["dhpo.url"], new ValidateTransactionsStandIn(), "http://www.eClaimLink.ae/");
                 soap.Start();
             }
         }
