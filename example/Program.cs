@@ -11,6 +11,7 @@ namespace Example
             QueryJobs();
             Devices();
             Transactions();
+            DrugChecks();
         }
 
         static void QueryJobs()
@@ -89,6 +90,21 @@ namespace Example
             dhpo.SearchTransactions(login, pwd, 1, "FACILITY-1", "PAYER-7", -1, 2, "", "", "", 0, 0, out xml, out error);
             Console.WriteLine("Search downloaded, sent to PAYER-7: " + xml);
             Console.WriteLine("Wrong password: " + dhpo.GetNewTransactions(login, "wrong", out xml, out error) + ", " + error);
+        }
+
+        static void DrugChecks()
+        {
+            Console.WriteLine("== Drug checks (DranoLia.AVIDDKWS)");
+            var checks = new DranoLia.AVIDDKWS();
+            string user = "pharmacy", pw = "drug-secret";
+            var drugs = new[] { "Warfarin", "Aspirin", "aspirin" };
+            var icds = new[] { "I48.0" };
+            var source = DranoLia.DrugSource.Local;
+            Console.WriteLine("Interactions: " + checks.DrugToDrugInteractions(user, pw, source, drugs, icds, false));
+            Console.WriteLine("Duplicate therapy: " + checks.DuplicateTherapy(user, pw, source, drugs, icds, 7, false));
+            Console.WriteLine("Contra-indications: " + checks.DrugToDiseaseContraIndications(user, pw, source, drugs, icds, 7, true));
+            var member = new DranoLia.Member { MemberInsuranceID = "M-552", Age = 9 };
+            Console.WriteLine("Age appropriateness: " + checks.AgeAppropriateness(user, pw, source, drugs, icds, member, false));
         }
     }
 }

@@ -18,6 +18,7 @@ namespace Stubs
                 soap.Add(ConfigurationManager.AppSettings["casjobs.url"], new CasJobsStandIn(), "http://Services.Cas.zennelor.edu");
                 soap.Add(ConfigurationManager.AppSettings["sync.url"], new WebServiceSyncStandIn(), "http://evrerel.com/");
                 soap.Add(ConfigurationManager.AppSettings["dhpo.url"], new ValidateTransactionsStandIn(), "http://www.eClaimLink.ae/");
+                soap.Add(ConfigurationManager.AppSettings["aviddk.url"], new AviddkwsStandIn(), "http://drugservice.example/AVIDDK/");
                 soap.Start();
             }
         }
