@@ -12,6 +12,7 @@ namespace Example
             Devices();
             Transactions();
             DrugChecks();
+            Synchronisation();
         }
 
         static void QueryJobs()
@@ -105,6 +106,23 @@ namespace Example
             Console.WriteLine("Contra-indications: " + checks.DrugToDiseaseContraIndications(user, pw, source, drugs, icds, 7, true));
             var member = new DranoLia.Member { MemberInsuranceID = "M-552", Age = 9 };
             Console.WriteLine("Age appropriateness: " + checks.AgeAppropriateness(user, pw, source, drugs, icds, member, false));
+        }
+
+        static void Synchronisation()
+        {
+            Console.WriteLine("== Database synchronisation (WebReference.WebXmlDataUpdate)");
+            var sync = new WebReference.WebXmlDataUpdate();
+            Console.WriteLine("Connection test: " + sync.ConnectionTest() + ", anything to load: " + sync.DatabaseToXmlLoad());
+            Console.WriteLine("Send row 7: " + sync.XmlDatabaseReceiving(new object[] { 7, "Sara", "Tehran" }, new[] { "Id", "Name", "City" }, false));
+            Console.WriteLine("Merge phone into row 7: " + sync.XmlDatabaseReceiving(new object[] { 7, "021-5550" }, new[] { "Id", "Phone" }, true));
+            Console.WriteLine("Send row 8: " + sync.XmlDatabaseReceiving(new object[] { 8, "Reza", "Shiraz" }, new[] { "Id", "Name", "City" }, false));
+            Console.WriteLine("Connection test: " + sync.ConnectionTest() + ", anything to load: " + sync.DatabaseToXmlLoad() + ", last send received: " + sync.XmlDatabaseSend_Test());
+            foreach (var id in new long[] { 7, 8 })
+            {
+                var table = sync.XmlDatabaseDownload(id);
+                foreach (System.Data.DataColumn column in table.Columns) Console.Write(column.ColumnName + "=" + table.Rows[0][column] + " ");
+                Console.WriteLine();
+            }
         }
     }
 }

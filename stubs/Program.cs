@@ -19,6 +19,7 @@ namespace Stubs
                 soap.Add(ConfigurationManager.AppSettings["sync.url"], new WebServiceSyncStandIn(), "http://evrerel.com/");
                 soap.Add(ConfigurationManager.AppSettings["dhpo.url"], new ValidateTransactionsStandIn(), "http://www.eClaimLink.ae/");
                 soap.Add(ConfigurationManager.AppSettings["aviddk.url"], new AviddkwsStandIn(), "http://drugservice.example/AVIDDK/");
+                soap.Add(ConfigurationManager.AppSettings["xmldata.url"], new WebXmlDataUpdateStandIn(), "http://DatabaseSynchronous/");
                 soap.Start();
             }
         }

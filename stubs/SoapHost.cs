@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Security;
@@ -44,6 +45,10 @@ namespace Stubs
                 doc.Load(context.Request.InputStream);
                 var call = (XmlElement)doc.GetElementsByTagName("Body", Soap)[0].FirstChild;
                 var method = service.Key.GetType().GetMethod(call.LocalName);
+                // Each parameter is read on its own, so it takes the envelope's namespace prefixes (xsi:type) along.
+                foreach (var element in call.ChildNodes.OfType<XmlElement>())
+                    for (var node = call; node != null; node = node.ParentNode as XmlElement)
+                        foreach (XmlAttribute a in node.Attributes) if (a.Prefix == "xmlns" && !element.HasAttribute(a.Name)) element.SetAttribute(a.Name, a.Value);
                 var parameters = method.GetParameters();
                 var args = new object[parameters.Length];
                 for (int i = 0; i < parameters.Length; i++)
@@ -51,7 +56,7 @@ namespace Stubs
                     var type = parameters[i].ParameterType.IsByRef ? parameters[i].ParameterType.GetElementType() : parameters[i].ParameterType;
                     var element = call[parameters[i].Name, service.Value];
                     args[i] = element == null || parameters[i].IsOut ? (type.IsValueType ? Activator.CreateInstance(type) : null)
-                        : new XmlSerializer(type, new XmlRootAttribute(parameters[i].Name) { Namespace = service.Value }).Deserialize(new XmlNodeReader(element));
+                        : new XmlSerializer(type, new XmlRootAttribute(parameters[i].Name) { Namespace = service.Value }).Deserialize(new XmlTextReader(new StringReader(element.OuterXml)));
                 }
                 object result;
                 try { result = method.Invoke(service.Key, args); }
