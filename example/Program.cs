@@ -13,6 +13,7 @@ namespace Example
             Transactions();
             DrugChecks();
             Synchronisation();
+            Validation();
         }
 
         static void QueryJobs()
@@ -123,6 +124,31 @@ namespace Example
                 foreach (System.Data.DataColumn column in table.Columns) Console.Write(column.ColumnName + "=" + table.Rows[0][column] + " ");
                 Console.WriteLine();
             }
+        }
+
+        static void Validation()
+        {
+            Console.WriteLine("== User validation and single sign-on (GWEITValidacionService)");
+            var client = new GWEITValidacionService.GWEitValidacionServiceSoapClient();
+            Console.WriteLine("Validar ana: " + client.Validar("portal", "ana@example.com", "ana-secret", "http://portal", "0"));
+            Console.WriteLine("Validar ana, wrong password: " + client.Validar("portal", "ana@example.com", "nope", "http://portal", "0"));
+            var token = client.CreateTokenSSOUser("portal", "ana@example.com", "ana-secret", "http://portal");
+            Console.WriteLine("Token " + token + " valid: " + client.ValidateTokenSSOUser(token, "portal", "http://portal") + ", user id " + client.GetTokenSSOUser(token));
+            Console.WriteLine("Token removed: " + client.RemoveTokenSSOUser(token) + ", still valid: " + client.ValidateTokenSSOUser(token, "portal", "http://portal"));
+
+            Console.WriteLine("== User directory and access (GWEITValidacionService)");
+            Console.WriteLine("Store user 101: " + client.OHLLINK_ActualizarUsuario(new GWEITValidacionService.USUARIO_AD_ESTRUCTURA
+            {
+                ID_USUARIO = "101", NOMBRE = "Ana", APELLIDO1 = "Garcia", APELLIDO2 = "Lopez", EMAIL_CORPORATIVO = "ana@example.com",
+                EMAIL_ALTERNATIVO = "ana.g@mail.example", EMPRESA_ASIGNACION = "30", CENTRO_TRABAJO = "Madrid", DIVISION = "2"
+            }));
+            var user = client.ObtenerUsuario("ana@example.com").Tables[0].Rows[0];
+            Console.WriteLine("Found " + user["NOMBRE"] + " " + user["APELLIDO1"] + ", works in " + user["CENTRO_TRABAJO"]);
+            Console.WriteLine("Grant CRM: " + client.GrantAccess(new[] { "101" }, "CRM") + ", CRM users: " + client.Usuarios_Servicio("CRM", "", "", "", "").Tables[0].Rows.Count
+                + ", ana's services: " + client.ValidarServicios("portal", "ana@example.com", "ana-secret", "http://portal", "0"));
+            client.RemoveAccess(new[] { "101" }, "CRM");
+            Console.WriteLine("After removal, CRM users: " + client.Usuarios_Servicio("CRM", "", "", "", "").Tables[0].Rows.Count);
+            client.Close();
         }
     }
 }

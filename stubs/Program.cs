@@ -1,6 +1,7 @@
 // Starts the stand-ins (not the real services) on the loopback URLs that this program's settings give.
 using System;
 using System.Configuration;
+using System.ServiceModel;
 
 namespace Stubs
 {
@@ -21,7 +22,16 @@ namespace Stubs
                 soap.Add(ConfigurationManager.AppSettings["aviddk.url"], new AviddkwsStandIn(), "http://drugservice.example/AVIDDK/");
                 soap.Add(ConfigurationManager.AppSettings["xmldata.url"], new WebXmlDataUpdateStandIn(), "http://DatabaseSynchronous/");
                 soap.Start();
+                Host(new GWEitValidacionStandIn(), typeof(GWEITValidacionService.GWEitValidacionServiceSoap), "gweit.url");
             }
+        }
+
+        // Serves a WCF stand-in on BasicHttpBinding at the URL under the setting key.
+        static void Host(object standIn, Type contract, string key)
+        {
+            var host = new ServiceHost(standIn);
+            host.AddServiceEndpoint(contract, new BasicHttpBinding { MaxReceivedMessageSize = 1 << 24 }, ConfigurationManager.AppSettings[key]);
+            host.Open();
         }
 
         public static void Main()
