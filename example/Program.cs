@@ -14,6 +14,7 @@ namespace Example
             DrugChecks();
             Synchronisation();
             Validation();
+            ERxTransactions();
         }
 
         static void QueryJobs()
@@ -149,6 +150,34 @@ namespace Example
             client.RemoveAccess(new[] { "101" }, "CRM");
             Console.WriteLine("After removal, CRM users: " + client.Usuarios_Servicio("CRM", "", "", "", "").Tables[0].Rows.Count);
             client.Close();
+        }
+
+        static void ERxTransactions()
+        {
+            Console.WriteLine("== eRx transactions (eClaimService.eRxValidateTransactionSoapClient)");
+            var erx = new eClaimService.eRxValidateTransactionSoapClient();
+            int reference;
+            string error, xml, fileName;
+            byte[] report, file;
+            var prescription = System.Text.Encoding.UTF8.GetBytes("<ERx.Request><Header><TransactionDate>13/12/2026 11:00</TransactionDate><RecordCount>1</RecordCount></Header>"
+                + "<Prescription><MemberID>MEM-3001</MemberID><Activity><Code>0000-000000-000</Code><Quantity>30</Quantity></Activity></Prescription></ERx.Request>");
+            Console.WriteLine("Upload request: " + erx.UploadERxRequest("FAC", "fac-pw", "DOC", "doc-pw", prescription, "erx-1.xml", out reference, out error, out report) + ", eRxReferenceNo " + reference);
+            erx.GetNewTransactions("PAY", "pay-pw", out xml, out error);
+            Console.WriteLine("New for the payer: " + xml);
+            var authorization = System.Text.Encoding.UTF8.GetBytes("<ERx.Authorization><Header><TransactionDate>13/12/2026 11:30</TransactionDate><RecordCount>1</RecordCount></Header>"
+                + "<Authorization><eRxReferenceNo>" + reference + "</eRxReferenceNo><Result>Yes</Result></Authorization></ERx.Authorization>");
+            Console.WriteLine("Upload authorization: " + erx.UploadERxAuthorization("PAY", "pay-pw", authorization, "auth-1.xml", out error, out report));
+            erx.GetNewTransactions("FAC", "fac-pw", out xml, out error);
+            Console.WriteLine("New for the facility: " + xml);
+            var fileId = System.Xml.Linq.XElement.Parse(xml).Element("File").Attribute("FileID").Value;
+            erx.DownloadTransactionFile("FAC", "fac-pw", fileId, out fileName, out file, out error);
+            Console.WriteLine("Downloaded " + fileName + ", marked: " + erx.SetTransactionDownloaded("FAC", "fac-pw", fileId, out error));
+            erx.GeteRxTransaction("FAC", "fac-pw", "MEM-3001", reference, out xml, out error);
+            Console.WriteLine("eRx " + reference + " for MEM-3001: " + xml);
+            erx.SearchTransactions("FAC", "fac-pw", 2, "FAC", "", "MEM-3001", reference, 2, "", "", 0, 0, out xml, out error);
+            Console.WriteLine("Downloaded by the facility: " + xml);
+            Console.WriteLine("Unknown file: " + erx.DownloadTransactionFile("FAC", "fac-pw", "404", out fileName, out file, out error) + ", " + error);
+            erx.Close();
         }
     }
 }

@@ -23,6 +23,7 @@ namespace Stubs
                 soap.Add(ConfigurationManager.AppSettings["xmldata.url"], new WebXmlDataUpdateStandIn(), "http://DatabaseSynchronous/");
                 soap.Start();
                 Host(new GWEitValidacionStandIn(), typeof(GWEITValidacionService.GWEitValidacionServiceSoap), "gweit.url");
+                Host(new ERxValidateTransactionStandIn(), typeof(eClaimService.eRxValidateTransactionSoap), "erx.url");
             }
         }
 

@@ -33,8 +33,8 @@ namespace Stubs
         internal static string List(IEnumerable<Upload> uploads)
         {
             return new XElement("Files", uploads.Select(f => new XElement("File",
-                new XAttribute("FileID", f.Id), new XAttribute("FileName", f.FileName), new XAttribute("SenderID", f.Sender),
-                new XAttribute("ReceiverID", f.Receiver), new XAttribute("TransactionDate", f.TransactionDate),
+                new XAttribute("FileID", f.Id), new XAttribute("FileName", f.FileName), new XAttribute("SenderID", f.Sender ?? ""),
+                new XAttribute("ReceiverID", f.Receiver ?? ""), new XAttribute("TransactionDate", f.TransactionDate ?? ""),
                 new XAttribute("RecordCount", f.RecordCount), new XAttribute("IsDownloaded", f.Downloaded)))).ToString();
         }
 
