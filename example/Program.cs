@@ -15,6 +15,7 @@ namespace Example
             Synchronisation();
             Validation();
             ERxTransactions();
+            VictimQueries();
         }
 
         static void QueryJobs()
@@ -178,6 +179,20 @@ namespace Example
             Console.WriteLine("Downloaded by the facility: " + xml);
             Console.WriteLine("Unknown file: " + erx.DownloadTransactionFile("FAC", "fac-pw", "404", out fileName, out file, out error) + ", " + error);
             erx.Close();
+        }
+
+        static void VictimQueries()
+        {
+            Console.WriteLine("== Victim and family-group queries (WSUnidad1.IConsulta)");
+            var factory = new System.ServiceModel.ChannelFactory<WSUnidad1.IConsulta>("IConsulta");
+            var consulta = factory.CreateChannel();
+            var victim = consulta.ConsultarVictima(new WSUnidad1.ParametrosEntradaVictimaPorDocumento { TipoDocumento = "CC", NumeroDocumento = "52100200" });
+            Console.WriteLine("By document CC 52100200: " + victim.MensajeRespuesta + ": " + string.Join(", ", victim.Integrantes));
+            var family = consulta.ConsultaGrupoFamiliarIdentificador(new WSUnidad1.ParametrosEntradaGrupoFamiliarIdentificador { Identificador = "HOG-7" });
+            Console.WriteLine("Family group HOG-7: " + family.MensajeRespuesta + ": " + string.Join(", ", family.Integrantes));
+            var filed = consulta.ConsultaGrupoFamiliarRadicado(new WSUnidad1.ParametrosEntradaGrupoFamiliarNRadicado { NumeroRadicado = "RAD-2020-044" });
+            Console.WriteLine("Filing RAD-2020-044: " + filed.MensajeRespuesta + ": " + string.Join(", ", filed.Integrantes));
+            factory.Close();
         }
     }
 }

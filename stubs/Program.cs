@@ -24,6 +24,7 @@ namespace Stubs
                 soap.Start();
                 Host(new GWEitValidacionStandIn(), typeof(GWEITValidacionService.GWEitValidacionServiceSoap), "gweit.url");
                 Host(new ERxValidateTransactionStandIn(), typeof(eClaimService.eRxValidateTransactionSoap), "erx.url");
+                Host(new ConsultaStandIn(), typeof(WSUnidad1.IConsulta), "unidad.url");
             }
         }
 
