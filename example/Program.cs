@@ -16,6 +16,7 @@ namespace Example
             Validation();
             ERxTransactions();
             VictimQueries();
+            Tasks();
         }
 
         static void QueryJobs()
@@ -193,6 +194,52 @@ namespace Example
             var filed = consulta.ConsultaGrupoFamiliarRadicado(new WSUnidad1.ParametrosEntradaGrupoFamiliarNRadicado { NumeroRadicado = "RAD-2020-044" });
             Console.WriteLine("Filing RAD-2020-044: " + filed.MensajeRespuesta + ": " + string.Join(", ", filed.Integrantes));
             factory.Close();
+        }
+
+        static void Tasks()
+        {
+            Console.WriteLine("== Session, telephony, SMS and configuration (ServiceReference1.TasksClient)");
+            var tasks = new ServiceReference1.TasksClient();
+            Console.WriteLine("Authenticated before: " + tasks.get_IsAuthenticated());
+            tasks.ResetConstractor("token-7f3a", "CUST-100", "1405");
+            var configuration = tasks.GetServiceConfiguration();
+            Console.WriteLine("Authenticated: " + tasks.get_IsAuthenticated() + ", customer " + configuration.CustomerID + ", fiscal year " + configuration.SalMali);
+            tasks.TesShowCallPhon(ServiceReference1.TAPI_EVENT.None, "09121234567");
+            ServiceReference1.Amin8PhoneCallStatus status;
+            DateTime callTime;
+            System.Collections.Generic.List<ServiceReference1.Amin8PhoneCallerInfo> callers;
+            Console.WriteLine("Last call: " + tasks.Phone_GetTapiEvent(out status, out callTime, out callers) + ", " + status);
+
+            Console.WriteLine("== Saving orders, points, payments and visits (ServiceReference1.TasksClient)");
+            System.Collections.Generic.List<ServiceReference1.ViewDashboardMessage> messages;
+            var order = new ServiceReference1.clsOrders
+            {
+                customerName = "Bahar Store", customerCode = 2001, marketerCode = 12, orderDate = "1405/09/22",
+                lstOrdersItem = new System.Collections.Generic.List<ServiceReference1.clsOrdersItem>
+                {
+                    new ServiceReference1.clsOrdersItem { itemCode = 501, nameKala = "Tea 500g", piece = 3, unitPrice = 120000, total = 360000 },
+                    new ServiceReference1.clsOrdersItem { itemCode = 502, nameKala = "Rice 10kg", piece = 1, unitPrice = 2100000, total = 2100000 },
+                }
+            };
+            var saved = tasks.SaveVisitorFactor(out messages, order, "SHOP");
+            Console.WriteLine("Save order: " + saved.Saved + ", number " + saved.Order_No + " (" + messages[0].Messagek__BackingField + ")");
+            Console.WriteLine("Send its SMS: " + tasks.SMS_SeneSMS(saved.Order_No, "1405", "0", "1"));
+            var point = new ServiceReference1.clsViewMarketerPoint { _MarketerCode = 12, _Lat = 35.7, _Lan = 51.4, _TimePint = DateTime.Now };
+            Console.WriteLine("Save point: " + tasks.SaveVisitorPoint(out messages, new System.Collections.Generic.List<ServiceReference1.clsViewMarketerPoint> { point }, "SHOP"));
+
+            Console.WriteLine("== Reports (ServiceReference1.TasksClient)");
+            System.IO.MemoryStream stream;
+            var totals = new System.Collections.Generic.List<ServiceReference1.clsColumnTotalOperation>
+            {
+                new ServiceReference1.clsColumnTotalOperation { _ColumnName = "total", _ColumnTotalOperation = ServiceReference1.EnColumnTotalOperation.Sum }
+            };
+            var orderBy = new System.Collections.Generic.List<ServiceReference1.clsOrderby> { new ServiceReference1.clsOrderby { _ColumnName = "nameKala" } };
+            tasks.GetVisitorReport(out stream, out messages, ref totals, "SHOP", "items", null, orderBy, 10, 1, ServiceReference1.EnSumData.None);
+            var table = new System.Data.DataTable();
+            table.ReadXml(stream);
+            foreach (System.Data.DataRow row in table.Rows) Console.WriteLine("Item " + row["itemCode"] + " " + row["nameKala"] + ": " + row["total"]);
+            Console.WriteLine(messages[0].Messagek__BackingField + ", total " + totals[0]._Value);
+            tasks.Close();
         }
     }
 }

@@ -25,6 +25,7 @@ namespace Stubs
                 Host(new GWEitValidacionStandIn(), typeof(GWEITValidacionService.GWEitValidacionServiceSoap), "gweit.url");
                 Host(new ERxValidateTransactionStandIn(), typeof(eClaimService.eRxValidateTransactionSoap), "erx.url");
                 Host(new ConsultaStandIn(), typeof(WSUnidad1.IConsulta), "unidad.url");
+                Host(new TasksStandIn(), typeof(ServiceReference1.ITasks), "tasks.url");
             }
         }
 
