@@ -41,8 +41,8 @@ namespace Stubs
         {
             Start();
             Console.WriteLine("Stand-ins are serving; press Enter or stop this process to end.");
-            Console.ReadLine();
-            System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
+            // With no console input (started in the background) it serves until stopped.
+            if (Console.ReadLine() == null) System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
         }
     }
 }

@@ -58,10 +58,10 @@ namespace Dhaservice {
         }
         
         /// <remarks/>
-        public byte errorReport {
+        public byte[] errorReport {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((byte)(this.results[2]));
+                return ((byte[])(this.results[2]));
             }
         }
     }
@@ -96,10 +96,10 @@ namespace Dhaservice {
         }
         
         /// <remarks/>
-        public byte file {
+        public byte[] file {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((byte)(this.results[2]));
+                return ((byte[])(this.results[2]));
             }
         }
         

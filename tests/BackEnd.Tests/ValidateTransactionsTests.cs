@@ -1,4 +1,5 @@
 using System.Text;
+using System.Threading;
 using System.Xml.Linq;
 using Dhaservice;
 using Xunit;
@@ -34,6 +35,28 @@ namespace BackEnd.Tests
             Assert.Equal(2, dhpo.CheckForNewPriorAuthorizationTransactions(Login, Pwd, out error));
             Assert.Equal(0, dhpo.SearchTransactions(Login, Pwd, 1, "TEST-FAC", "P1", int.Parse(id), 2, "prior", "", "", 4, 4, out xml, out error));
             Assert.Single(XElement.Parse(xml).Elements("File"));
+        }
+
+        [Fact]
+        public void AsyncDownloadCarriesTheOutParameters()
+        {
+            var dhpo = new ValidateTransactions();
+            string error;
+            byte[] report;
+            var content = Transaction("Claim.Submission", 2);
+            dhpo.UploadTransaction(Login, Pwd, content, "async-claim.xml", out error, out report);
+            string xml;
+            dhpo.SearchTransactions(Login, Pwd, 1, "", "", -1, 0, "async-claim", "", "", 0, 0, out xml, out error);
+            var id = XElement.Parse(xml).Element("File").Attribute("FileID").Value;
+            DownloadTransactionFileCompletedEventArgs args = null;
+            var done = new ManualResetEvent(false);
+            dhpo.DownloadTransactionFileCompleted += (s, e) => { args = e; done.Set(); };
+            dhpo.DownloadTransactionFileAsync(Login, Pwd, id);
+            Assert.True(done.WaitOne(10000));
+            Assert.Equal(0, args.Result);
+            Assert.Equal("async-claim.xml", args.fileName);
+            Assert.Equal(content, args.file);
+            Assert.Null(args.errorMessage);
         }
 
         [Fact]
