@@ -6,7 +6,6 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.Globalization;
 using System.Linq;
 using System.ServiceModel;
 using System.Text;
@@ -32,39 +31,9 @@ namespace Stubs
             return Account("facility", login, pwd) || Account("clinician", login, pwd) || Account("payer", login, pwd);
         }
 
-        static ERx Read(byte[] content, string fileName, out string errorMessage)
+        static string MemberID(XElement root)
         {
-            errorMessage = null;
-            try
-            {
-                var root = XDocument.Parse(Encoding.UTF8.GetString(content ?? new byte[0])).Root;
-                var header = root.Element("Header");
-                return new ERx
-                {
-                    FileName = fileName, Content = content, Uploaded = DateTime.Now, TransactionDate = (string)header.Element("TransactionDate"),
-                    RecordCount = (int)header.Element("RecordCount"), MemberID = root.Descendants("MemberID").Select(e => e.Value).FirstOrDefault()
-                };
-            }
-            catch (Exception e)
-            {
-                errorMessage = "Not a transaction file: " + e.Message;
-                return null;
-            }
-        }
-
-        ERx Find(string fileId)
-        {
-            int id;
-            lock (files) return int.TryParse(fileId, out id) ? files.FirstOrDefault(f => f.Id == id) : null;
-        }
-
-        void Keep(ERx file)
-        {
-            lock (files)
-            {
-                file.Id = files.Count + 1;
-                files.Add(file);
-            }
+            return root.Descendants("MemberID").Select(e => e.Value).FirstOrDefault();
         }
 
         public UploadERxRequestResponse UploadERxRequest(UploadERxRequestRequest request)
@@ -73,15 +42,17 @@ namespace Stubs
             if (!Account("facility", b.facilityLogin, b.facilityPwd) || !Account("clinician", b.clinicianLogin, b.clinicianPwd))
                 return new UploadERxRequestResponse(new UploadERxRequestResponseBody(-1, 0, "Login failed", null));
             string error;
-            var file = Read(b.fileContent, b.fileName, out error);
+            XElement root;
+            var file = ValidateTransactionsStandIn.Read<ERx>(b.fileContent, b.fileName, out root, out error);
             if (file == null) return new UploadERxRequestResponse(new UploadERxRequestResponseBody(-3, 0, error, Encoding.UTF8.GetBytes(error)));
+            file.MemberID = MemberID(root);
             file.Sender = b.facilityLogin;
             file.Clinician = b.clinicianLogin;
             file.Receiver = ConfigurationManager.AppSettings["erx.payer.login"];
             lock (files)
             {
                 file.Reference = files.Count == 0 ? 1000 : files.Max(f => f.Reference) + 1;
-                Keep(file);
+                ValidateTransactionsStandIn.Keep(files, file);
             }
             return new UploadERxRequestResponse(new UploadERxRequestResponseBody(0, file.Reference, null, null));
         }
@@ -91,18 +62,19 @@ namespace Stubs
             var b = request.Body;
             if (!Account("payer", b.PayerLogin, b.PayerPwd)) return new UploadERxAuthorizationResponse(new UploadERxAuthorizationResponseBody(-1, "Login failed", null));
             string error;
-            var file = Read(b.fileContent, b.fileName, out error);
+            XElement root;
+            var file = ValidateTransactionsStandIn.Read<ERx>(b.fileContent, b.fileName, out root, out error);
             if (file == null) return new UploadERxAuthorizationResponse(new UploadERxAuthorizationResponseBody(-3, error, Encoding.UTF8.GetBytes(error)));
             int reference;
-            int.TryParse(XDocument.Parse(Encoding.UTF8.GetString(b.fileContent)).Root.Descendants("eRxReferenceNo").Select(e => e.Value).FirstOrDefault(), out reference);
+            int.TryParse(root.Descendants("eRxReferenceNo").Select(e => e.Value).FirstOrDefault(), out reference);
             ERx requested;
             lock (files) requested = files.FirstOrDefault(f => f.Reference == reference && f.Clinician != null);
             if (requested == null) return new UploadERxAuthorizationResponse(new UploadERxAuthorizationResponseBody(-2, "Unknown eRxReferenceNo " + reference, null));
             file.Reference = reference;
-            file.MemberID = file.MemberID ?? requested.MemberID;
+            file.MemberID = MemberID(root) ?? requested.MemberID;
             file.Sender = b.PayerLogin;
             file.Receiver = requested.Sender;
-            Keep(file);
+            ValidateTransactionsStandIn.Keep(files, file);
             return new UploadERxAuthorizationResponse(new UploadERxAuthorizationResponseBody(0, null, null));
         }
 
@@ -132,10 +104,8 @@ namespace Stubs
         {
             var b = request.Body;
             if (!Any(b.login, b.pwd)) return new SearchTransactionsResponse(new SearchTransactionsResponseBody(-1, null, "Login failed"));
-            DateTime from = DateTime.MinValue, to = DateTime.MaxValue;
-            if (!string.IsNullOrEmpty(b.transactionFromDate) && !DateTime.TryParseExact(b.transactionFromDate, "dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture, DateTimeStyles.None, out from)
-                || !string.IsNullOrEmpty(b.transactionToDate) && !DateTime.TryParseExact(b.transactionToDate, "dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture, DateTimeStyles.None, out to)
-                || b.direction != 1 && b.direction != 2)
+            DateTime from, to;
+            if (!ValidateTransactionsStandIn.Period(b.transactionFromDate, b.transactionToDate, out from, out to) || b.direction != 1 && b.direction != 2)
                 return new SearchTransactionsResponse(new SearchTransactionsResponseBody(-2, null, "Invalid direction or date"));
             lock (files)
                 return new SearchTransactionsResponse(new SearchTransactionsResponseBody(0, ValidateTransactionsStandIn.List(files.Where(f =>
@@ -143,16 +113,14 @@ namespace Stubs
                     && (string.IsNullOrEmpty(b.clinicianLicense) || f.Clinician == b.clinicianLicense)
                     && (string.IsNullOrEmpty(b.memberID) || f.MemberID == b.memberID)
                     && (b.eRxReferenceNo == null || f.Reference == b.eRxReferenceNo)
-                    && (b.transactionStatus < 1 || f.Downloaded == (b.transactionStatus == 2))
-                    && f.Uploaded >= from && f.Uploaded <= to
-                    && f.RecordCount >= b.minRecordCount && (b.maxRecordCount < 1 || f.RecordCount <= b.maxRecordCount))), null));
+                    && ValidateTransactionsStandIn.Matches(f, b.transactionStatus, from, to, b.minRecordCount, b.maxRecordCount))), null));
         }
 
         public DownloadTransactionFileResponse DownloadTransactionFile(DownloadTransactionFileRequest request)
         {
             var b = request.Body;
             if (!Any(b.login, b.pwd)) return new DownloadTransactionFileResponse(new DownloadTransactionFileResponseBody(-1, null, null, "Login failed"));
-            var file = Find(b.fileId);
+            var file = ValidateTransactionsStandIn.Find(files, b.fileId);
             if (file == null) return new DownloadTransactionFileResponse(new DownloadTransactionFileResponseBody(-2, null, null, "Unknown file id " + b.fileId));
             return new DownloadTransactionFileResponse(new DownloadTransactionFileResponseBody(0, file.FileName, file.Content, null));
         }
@@ -161,7 +129,7 @@ namespace Stubs
         {
             var b = request.Body;
             if (!Any(b.login, b.pwd)) return new SetTransactionDownloadedResponse(new SetTransactionDownloadedResponseBody(-1, "Login failed"));
-            var file = Find(b.fileID);
+            var file = ValidateTransactionsStandIn.Find(files, b.fileID);
             if (file == null) return new SetTransactionDownloadedResponse(new SetTransactionDownloadedResponseBody(-2, "Unknown file id " + b.fileID));
             file.Downloaded = true;
             return new SetTransactionDownloadedResponse(new SetTransactionDownloadedResponseBody(0, null));

@@ -60,35 +60,70 @@ namespace Stubs
         {
             errorReport = null;
             if (!LoggedIn(login, pwd, out errorMessage)) return -1;
+            XElement root;
+            var upload = Read<Upload>(fileContent, fileName, out root, out errorMessage);
+            if (upload == null)
+            {
+                errorReport = Encoding.UTF8.GetBytes(errorMessage);
+                return -3;
+            }
+            Keep(files, upload);
+            return 0;
+        }
+
+        // Reads a transaction file's Header into a new T; null, with the reason, when it is not one.
+        internal static T Read<T>(byte[] content, string fileName, out XElement root, out string errorMessage) where T : Upload, new()
+        {
+            root = null;
+            errorMessage = null;
             try
             {
-                var root = XDocument.Parse(Encoding.UTF8.GetString(fileContent ?? new byte[0])).Root;
+                root = XDocument.Parse(Encoding.UTF8.GetString(content ?? new byte[0])).Root;
                 var header = root.Element("Header");
-                var upload = new Upload
+                return new T
                 {
-                    FileName = fileName, Content = fileContent, Uploaded = DateTime.Now, Prior = root.Name.LocalName.StartsWith("Prior."),
+                    FileName = fileName, Content = content, Uploaded = DateTime.Now, Prior = root.Name.LocalName.StartsWith("Prior."),
                     Sender = (string)header.Element("SenderID"), Receiver = (string)header.Element("ReceiverID"),
                     TransactionDate = (string)header.Element("TransactionDate"), RecordCount = (int)header.Element("RecordCount")
                 };
-                lock (files)
-                {
-                    upload.Id = files.Count + 1;
-                    files.Add(upload);
-                }
-                return 0;
             }
             catch (Exception e)
             {
                 errorMessage = "Not a transaction file: " + e.Message;
-                errorReport = Encoding.UTF8.GetBytes(errorMessage);
-                return -3;
+                return null;
             }
         }
 
-        Upload Find(string fileId)
+        internal static void Keep<T>(List<T> files, T file) where T : Upload
+        {
+            lock (files)
+            {
+                file.Id = files.Count + 1;
+                files.Add(file);
+            }
+        }
+
+        internal static T Find<T>(List<T> files, string fileId) where T : Upload
         {
             int id;
             lock (files) return int.TryParse(fileId, out id) ? files.FirstOrDefault(f => f.Id == id) : null;
+        }
+
+        // The upload period of a search: dates are dd/MM/yyyy HH:mm, an empty one leaves that end open.
+        internal static bool Period(string fromDate, string toDate, out DateTime from, out DateTime to)
+        {
+            from = DateTime.MinValue;
+            to = DateTime.MaxValue;
+            return (string.IsNullOrEmpty(fromDate) || DateTime.TryParseExact(fromDate, "dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture, DateTimeStyles.None, out from))
+                && (string.IsNullOrEmpty(toDate) || DateTime.TryParseExact(toDate, "dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture, DateTimeStyles.None, out to));
+        }
+
+        // The search filters both services share: status 1 new, 2 downloaded, below 1 any; a
+        // maxRecordCount below 1 sets no upper bound.
+        internal static bool Matches(Upload f, int status, DateTime from, DateTime to, int minRecordCount, int maxRecordCount)
+        {
+            return (status < 1 || f.Downloaded == (status == 2)) && f.Uploaded >= from && f.Uploaded <= to
+                && f.RecordCount >= minRecordCount && (maxRecordCount < 1 || f.RecordCount <= maxRecordCount);
         }
 
         public int DownloadTransactionFile(string login, string pwd, string fileId, out string fileName, out byte[] file, out string errorMessage)
@@ -96,7 +131,7 @@ namespace Stubs
             fileName = null;
             file = null;
             if (!LoggedIn(login, pwd, out errorMessage)) return -1;
-            var upload = Find(fileId);
+            var upload = Find(files, fileId);
             if (upload == null)
             {
                 errorMessage = "Unknown file id " + fileId;
@@ -116,7 +151,7 @@ namespace Stubs
         public int SetTransactionDownloaded(string login, string pwd, string fieldId, out string errorMessage)
         {
             if (!LoggedIn(login, pwd, out errorMessage)) return -1;
-            var upload = Find(fieldId);
+            var upload = Find(files, fieldId);
             if (upload == null)
             {
                 errorMessage = "Unknown file id " + fieldId;
@@ -134,10 +169,8 @@ namespace Stubs
         {
             foundTransactions = null;
             if (!LoggedIn(login, pwd, out errorMessage)) return -1;
-            DateTime from = DateTime.MinValue, to = DateTime.MaxValue;
-            if (!string.IsNullOrEmpty(transactionFromDate) && !DateTime.TryParseExact(transactionFromDate, "dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture, DateTimeStyles.None, out from)
-                || !string.IsNullOrEmpty(transactionToDate) && !DateTime.TryParseExact(transactionToDate, "dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture, DateTimeStyles.None, out to)
-                || direction != 1 && direction != 2)
+            DateTime from, to;
+            if (!Period(transactionFromDate, transactionToDate, out from, out to) || direction != 1 && direction != 2)
             {
                 errorMessage = "Invalid direction or date";
                 return -2;
@@ -147,10 +180,8 @@ namespace Stubs
                     (string.IsNullOrEmpty(callerLicense) || (direction == 1 ? f.Sender : f.Receiver) == callerLicense)
                     && (string.IsNullOrEmpty(ePartner) || (direction == 1 ? f.Receiver : f.Sender) == ePartner)
                     && (transactionID < 1 || f.Id == transactionID)
-                    && (TransactionStatus < 1 || f.Downloaded == (TransactionStatus == 2))
                     && (string.IsNullOrEmpty(transactionFileName) || f.FileName.Contains(transactionFileName))
-                    && f.Uploaded >= from && f.Uploaded <= to
-                    && f.RecordCount >= minRecordCount && (maxRecordCount < 1 || f.RecordCount <= maxRecordCount)));
+                    && Matches(f, TransactionStatus, from, to, minRecordCount, maxRecordCount)));
             return 0;
         }
     }

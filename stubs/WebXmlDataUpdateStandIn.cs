@@ -37,11 +37,10 @@ namespace Stubs
         {
             lock (rows)
             {
-                long id;
+                long id = 0;
                 lastReceived = vFileContentRow != null && vFileContentCol != null && vFileContentRow.Length == vFileContentCol.Length
                     && vFileContentRow.Length > 0 && long.TryParse(Convert.ToString(vFileContentRow[0]), out id);
                 if (!lastReceived) return false;
-                id = long.Parse(Convert.ToString(vFileContentRow[0]));
                 DataTable table;
                 if (!vMergeFileFromXml || !rows.TryGetValue(id, out table))
                 {
