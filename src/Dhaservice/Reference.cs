@@ -57,7 +57,7 @@ namespace Dhaservice {
                 this.Url = urlSetting;
             }
             else {
-                this.Url = "http://www.eclaimlink.ae/dhpo/ValidateTransactions.asmx";
+                this.Url = "https://www.eclaimlink.ae/dhpo/ValidateTransactions.asmx";
             }
         }
         
