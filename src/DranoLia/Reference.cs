@@ -29,7 +29,7 @@ namespace DranoLia {
                 this.Url = urlSetting;
             }
             else {
-                this.Url = "http://api.drugservice.example/aviddk/apis/aviddkws.asmx";
+                this.Url = "https://api.drugservice.example/aviddk/apis/aviddkws.asmx";
             }
         }
         

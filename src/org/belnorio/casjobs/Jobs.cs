@@ -43,7 +43,7 @@ namespace org.belnorio.casjobs {
                 this.Url = urlSetting;
             }
             else {
-                this.Url = "http://casjobs.example/cjdev/services/jobs.asmx";
+                this.Url = "https://casjobs.example/cjdev/services/jobs.asmx";
             }
         }
         
